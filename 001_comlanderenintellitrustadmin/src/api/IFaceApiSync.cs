@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using com.landeren.intellitrust.admin.Client;
 using com.landeren.intellitrust.admin.model;
 

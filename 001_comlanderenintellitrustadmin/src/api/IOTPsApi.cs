@@ -143,4 +143,11 @@ namespace com.landeren.intellitrust.admin.api
         System.Threading.Tasks.Task<ApiResponse<OTP>> CreateOTPUsingPOSTWithHttpInfoAsync(OTPCreateParms oTPCreateParms, CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IOTPsApi : IOTPsApiSync, IOTPsApiAsync
+    {
+    }
 }

@@ -301,4 +301,11 @@ namespace com.landeren.intellitrust.admin.api
         System.Threading.Tasks.Task<ApiResponse<Organization>> UpdateOrganizationUsingPUTWithHttpInfoAsync(string id, OrganizationParms organizationParms, CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IOrganizationsApi : IOrganizationsApiSync, IOrganizationsApiAsync
+    {
+    }
 }

@@ -397,4 +397,11 @@ namespace com.landeren.intellitrust.admin.api
         System.Threading.Tasks.Task<ApiResponse<UserPasswordValidationResponse>> ValidateUserPasswordUsingPOSTWithHttpInfoAsync(string userid, UserPasswordValidationParms userPasswordValidationParms, CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IPasswordsApi : IPasswordsApiSync, IPasswordsApiAsync
+    {
+    }
 }

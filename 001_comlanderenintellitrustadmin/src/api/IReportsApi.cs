@@ -103,4 +103,11 @@ namespace com.landeren.intellitrust.admin.api
         System.Threading.Tasks.Task<ApiResponse<AuditEventPage>> SiemAuditEventPageUsingPOSTWithHttpInfoAsync(SearchParms searchParms, CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IReportsApi : IReportsApiSync, IReportsApiAsync
+    {
+    }
 }

@@ -18,7 +18,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using SwaggerDateConverter = com.landeren.intellitrust.admin.client.SwaggerDateConverter;
 
 namespace com.landeren.intellitrust.admin.model
 {

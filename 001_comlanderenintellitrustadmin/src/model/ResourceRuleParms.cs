@@ -8,8 +8,6 @@ using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
-using FileParameter = com.landeren.intellitrust.admin.client.FileParameter;
-using OpenAPIDateConverter = com.landeren.intellitrust.admin.client.OpenAPIDateConverter;
 
 namespace com.landeren.intellitrust.admin.model
 {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
-using OpenAPIDateConverter = com.landeren.intellitrust.admin.client.OpenAPIDateConverter;
 
 namespace com.landeren.intellitrust.admin.model {
   /// <summary>

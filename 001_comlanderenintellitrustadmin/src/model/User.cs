@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using com.landeren.intellitrust.auth.model;
 
 namespace com.landeren.intellitrust.admin.model {
     /// <summary>

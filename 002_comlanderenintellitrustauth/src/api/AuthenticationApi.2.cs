@@ -4,7 +4,8 @@ using System.Net;
 using System.Net.Mime;
 using System.Threading;
 using System.Threading.Tasks;
-using com.landeren.intellitrust.auth.Client;
+using com.landeren.intellitrust.admin.Client;
+using Client = com.landeren.intellitrust.admin.Client;
 using com.landeren.intellitrust.auth.model;
 
 namespace com.landeren.intellitrust.auth.api
@@ -21,7 +22,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Ends an authentication session
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
         /// <returns></returns>
         void LogoutUsingPOST(string authorization = null);
@@ -32,7 +33,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Ends an authentication session
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
         /// <returns>ApiResponse of Object(void)</returns>
         ApiResponse<object> LogoutUsingPOSTWithHttpInfo(string authorization = null);
@@ -43,7 +44,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete an authentication
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for authentication. If the request includes a JSON payload, this must be the same as the type value in one of the authenticators arrays</param>
         /// <param name="userAuthenticateParameters">Parameters for the API call</param>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
@@ -56,7 +57,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete an authentication
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for authentication. If the request includes a JSON payload, this must be the same as the type value in one of the authenticators arrays</param>
         /// <param name="userAuthenticateParameters">Parameters for the API call</param>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
@@ -68,7 +69,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get available authenticators for an authentication state
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters">Parameters for the API call</param>
         /// <returns>UserAuthenticateQueryResponse</returns>
         UserAuthenticateQueryResponse UserAuthenticatorQueryUsingPOST(UserAuthenticateQueryParameters userAuthenticateQueryParameters);
@@ -79,7 +80,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get available authenticators for an authentication state
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters">Parameters for the API call</param>
         /// <returns>ApiResponse of UserAuthenticateQueryResponse</returns>
         ApiResponse<UserAuthenticateQueryResponse> UserAuthenticatorQueryUsingPOSTWithHttpInfo(UserAuthenticateQueryParameters userAuthenticateQueryParameters);
@@ -90,7 +91,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete a challenge
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for the challenge</param>
         /// <param name="userChallengeParameters">Parameters for the API call</param>
         /// <returns>AuthenticatedResponse</returns>
@@ -102,7 +103,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete a challenge
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for the challenge</param>
         /// <param name="userChallengeParameters">Parameters for the API call</param>
         /// <returns>ApiResponse of AuthenticatedResponse</returns>
@@ -122,7 +123,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Ends an authentication session
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
@@ -134,7 +135,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Ends an authentication session
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
@@ -146,7 +147,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete an authentication
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for authentication. If the request includes a JSON payload, this must be the same as the type value in one of the authenticators arrays</param>
         /// <param name="userAuthenticateParameters">Parameters for the API call</param>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
@@ -160,7 +161,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete an authentication
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for authentication. If the request includes a JSON payload, this must be the same as the type value in one of the authenticators arrays</param>
         /// <param name="userAuthenticateParameters">Parameters for the API call</param>
         /// <param name="authorization">Authorization token from the intellitrust rest api (optional)</param>
@@ -173,7 +174,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get available authenticators for an authentication state
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters">Parameters for the API call</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of UserAuthenticateQueryResponse</returns>
@@ -185,7 +186,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get available authenticators for an authentication state
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters">Parameters for the API call</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (UserAuthenticateQueryResponse)</returns>
@@ -197,7 +198,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete a challenge
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for the challenge</param>
         /// <param name="userChallengeParameters">Parameters for the API call</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -210,12 +211,19 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete a challenge
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator">Authenticator type to use for the challenge</param>
         /// <param name="userChallengeParameters">Parameters for the API call</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (AuthenticatedResponse)</returns>
         System.Threading.Tasks.Task<ApiResponse<AuthenticatedResponse>> UserChallengeUsingPOSTWithHttpInfoAsync(string authenticator, UserChallengeParameters userChallengeParameters, System.Threading.CancellationToken cancellationToken = default);
         #endregion Asynchronous Operations
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IAuthenticationApi : IAuthenticationApiSync, IAuthenticationApiAsync
+    {
     }
 }

@@ -1,7 +1,8 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using com.landeren.intellitrust.auth.Client;
+using com.landeren.intellitrust.admin.Client;
+using Client = com.landeren.intellitrust.admin.Client;
 using com.landeren.intellitrust.auth.model;
 
 namespace com.landeren.intellitrust.auth.api
@@ -42,7 +43,7 @@ namespace com.landeren.intellitrust.auth.api
             // whatever MergeConfigurations produces from the global instance and the null value.
             // The merged Configuration must be assigned before the ApiClient is built, because the
             // next line reads its BasePath.
-            this.Configuration = com.landeren.intellitrust.auth.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
             // The client is given the base path once, at construction. It is created before Client
             // and AsynchronousClient are assigned, so both can share it.
             this.ApiClient = new Client.ApiClient(this.Configuration.BasePath);
@@ -51,7 +52,7 @@ namespace com.landeren.intellitrust.auth.api
             // client.
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = com.landeren.intellitrust.auth.Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -67,11 +68,11 @@ namespace com.landeren.intellitrust.auth.api
             // Merging a caller's configuration with the global instance means settings left unset
             // here may come from GlobalConfiguration. Changing the global instance after this
             // point does not affect this already-merged object.
-            this.Configuration = com.landeren.intellitrust.auth.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
             this.ApiClient = new Client.ApiClient(this.Configuration.BasePath);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = com.landeren.intellitrust.auth.Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -96,14 +97,14 @@ namespace com.landeren.intellitrust.auth.api
         {
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = com.landeren.intellitrust.auth.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, new Client.Configuration { BasePath = basePath });
 
             // The caller's HttpClient and optional handler are passed to ApiClient together with
             // the merged base path. Dispose later disposes that ApiClient.
             this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath, handler);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            this.ExceptionFactory = com.landeren.intellitrust.auth.Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -120,12 +121,12 @@ namespace com.landeren.intellitrust.auth.api
             if (configuration == null) throw new ArgumentNullException("configuration");
             if (client == null) throw new ArgumentNullException("client");
 
-            this.Configuration = com.landeren.intellitrust.auth.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(GlobalConfiguration.Instance, configuration);
 
             this.ApiClient = new Client.ApiClient(client, this.Configuration.BasePath, handler);
             this.Client = this.ApiClient;
             this.AsynchronousClient = this.ApiClient;
-            ExceptionFactory = com.landeren.intellitrust.auth.Client.Configuration.DefaultExceptionFactory;
+            ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -149,7 +150,7 @@ namespace com.landeren.intellitrust.auth.api
             this.Client = client;
             this.AsynchronousClient = asyncClient;
             this.Configuration = configuration;
-            this.ExceptionFactory = com.landeren.intellitrust.auth.Client.Configuration.DefaultExceptionFactory;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
         }
 
         /// <summary>
@@ -223,7 +224,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// terminates user&#39;s session.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
         public void LogoutUsingPOST(string authorization = null)
         {
@@ -233,7 +234,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// terminates user&#39;s session.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
         /// <returns>ApiResponse of Object(void)</returns>
         public ApiResponse<Object> LogoutUsingPOSTWithHttpInfo(string authorization = null)
@@ -246,7 +247,7 @@ namespace com.landeren.intellitrust.auth.api
             // to determine the Content-Type header
             String[] _contentTypes = new String[] {
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -254,14 +255,14 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
             // The Authorization header is omitted only for null. An empty string is still sent as
             // an empty header value.
             if (authorization != null)
-                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authorization)); // header parameter
 
             // make the HTTP request
             var localVarResponse = this.Client.Post<Object>("/api/web/v1/authentication/logout", localVarRequestOptions, this.Configuration);
@@ -284,7 +285,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// terminates user&#39;s session.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
         /// <returns>Task</returns>
         public async System.Threading.Tasks.Task LogoutUsingPOSTAsync(string authorization = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -298,7 +299,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// terminates user&#39;s session.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
         /// <returns>Task of ApiResponse</returns>
         public async System.Threading.Tasks.Task<ApiResponse<Object>> LogoutUsingPOSTWithHttpInfoAsync(string authorization = null, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -309,7 +310,7 @@ namespace com.landeren.intellitrust.auth.api
             // to determine the Content-Type header
             String[] _contentTypes = new String[] {
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -317,12 +318,12 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
             if (authorization != null)
-                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authorization)); // header parameter
 
             // make the HTTP request
             var localVarResponse = await this.AsynchronousClient.PostAsync<Object>("/api/web/v1/authentication/logout", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
@@ -339,7 +340,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userAuthenticateParameters"></param>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
@@ -354,7 +355,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userAuthenticateParameters"></param>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
@@ -377,7 +378,7 @@ namespace com.landeren.intellitrust.auth.api
             String[] _contentTypes = new String[] {
                     "application/json"
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -385,15 +386,15 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
             // The value replaces {authenticator} in the route template, so it must be a single
             // path segment that the server recognizes as an authenticator type.
-            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
+            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
             if (authorization != null)
-                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authorization)); // header parameter
             // The parameters object becomes the JSON request body, matching the application/json
             // Content-Type selected above.
             localVarRequestOptions.Data = userAuthenticateParameters;
@@ -413,7 +414,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userAuthenticateParameters"></param>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
@@ -428,7 +429,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userAuthenticateParameters"></param>
         /// <param name="authorization">String containing &quot;IdsJwt&quot; header (optional)</param>
@@ -448,7 +449,7 @@ namespace com.landeren.intellitrust.auth.api
             String[] _contentTypes = new String[] {
                     "application/json"
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -456,15 +457,15 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
             // The request setup mirrors the blocking variant, so any change to headers or route
             // must be made in both methods.
-            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
+            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
             if (authorization != null)
-                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authorization)); // header parameter
+                localVarRequestOptions.HeaderParameters.Add("Authorization", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authorization)); // header parameter
             localVarRequestOptions.Data = userAuthenticateParameters;
 
             // make the HTTP request
@@ -482,7 +483,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Determine the type and status of authenticators available for the user.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters"></param>
         /// <returns>UserAuthenticateQueryResponse</returns>
         public UserAuthenticateQueryResponse UserAuthenticatorQueryUsingPOST(UserAuthenticateQueryParameters userAuthenticateQueryParameters)
@@ -495,7 +496,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Determine the type and status of authenticators available for the user.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters"></param>
         /// <returns>ApiResponse of UserAuthenticateQueryResponse</returns>
         public ApiResponse<UserAuthenticateQueryResponse> UserAuthenticatorQueryUsingPOSTWithHttpInfo(UserAuthenticateQueryParameters userAuthenticateQueryParameters)
@@ -510,7 +511,7 @@ namespace com.landeren.intellitrust.auth.api
             String[] _contentTypes = new String[] {
                     "application/json"
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -518,7 +519,7 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
@@ -541,7 +542,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Determine the type and status of authenticators available for the user.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters"></param>
         /// <returns>Task of UserAuthenticateQueryResponse</returns>
         public async System.Threading.Tasks.Task<UserAuthenticateQueryResponse> UserAuthenticatorQueryUsingPOSTAsync(UserAuthenticateQueryParameters userAuthenticateQueryParameters, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -554,7 +555,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Determine the type and status of authenticators available for the user.
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userAuthenticateQueryParameters"></param>
         /// <returns>Task of ApiResponse (UserAuthenticateQueryResponse)</returns>
         public async System.Threading.Tasks.Task<ApiResponse<UserAuthenticateQueryResponse>> UserAuthenticatorQueryUsingPOSTWithHttpInfoAsync(UserAuthenticateQueryParameters userAuthenticateQueryParameters, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
@@ -569,7 +570,7 @@ namespace com.landeren.intellitrust.auth.api
             String[] _contentTypes = new String[] {
                     "application/json"
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -577,7 +578,7 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
@@ -598,7 +599,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userChallengeParameters"></param>
         /// <returns>AuthenticatedResponse</returns>
@@ -610,7 +611,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userChallengeParameters"></param>
         /// <returns>ApiResponse of AuthenticatedResponse</returns>
@@ -629,7 +630,7 @@ namespace com.landeren.intellitrust.auth.api
             String[] _contentTypes = new String[] {
                     "application/json"
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -637,13 +638,13 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
             // Unlike the complete call, the challenge request carries no Authorization header, so
             // it can be made before the user holds a token.
-            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
+            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
             localVarRequestOptions.Data = userChallengeParameters;
 
             // make the HTTP request
@@ -661,7 +662,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userChallengeParameters"></param>
         /// <returns>Task of AuthenticatedResponse</returns>
@@ -675,7 +676,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <summary>
         /// Used to submit user authenticator results and receive the authentication result
         /// </summary>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="authenticator"></param>
         /// <param name="userChallengeParameters"></param>
         /// <returns>Task of ApiResponse (AuthenticatedResponse)</returns>
@@ -694,7 +695,7 @@ namespace com.landeren.intellitrust.auth.api
             String[] _contentTypes = new String[] {
                     "application/json"
                 };
-            String _contentType = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            String _contentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
             if (_contentType != null)
                 localVarRequestOptions.HeaderParameters.Add("Content-Type", _contentType);
 
@@ -702,13 +703,13 @@ namespace com.landeren.intellitrust.auth.api
             string[] _accepts = new string[] {
                 "application/json"
             };
-            var localVarrequestAccept = com.landeren.intellitrust.auth.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            var localVarrequestAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
             if (localVarrequestAccept != null)
                 localVarRequestOptions.HeaderParameters.Add("Accept", localVarrequestAccept);
 
             // Must match the blocking variant's route parameter name, "authenticator", which fills
             // the template in the URL.
-            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.auth.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
+            localVarRequestOptions.PathParameters.Add("authenticator", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(authenticator)); // path parameter
             localVarRequestOptions.Data = userChallengeParameters;
 
             // make the HTTP request

@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Net.Mime;
 using System.Threading;
 using System.Threading.Tasks;
-using com.landeren.intellitrust.auth.Client;
+using com.landeren.intellitrust.admin.Client;
+using Client = com.landeren.intellitrust.admin.Client;
+using com.landeren.intellitrust.admin.model;
 using com.landeren.intellitrust.auth.model;
 
 namespace com.landeren.intellitrust.auth.api
@@ -20,7 +22,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete registration of a new FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fIDORegisterResponse"></param>
         /// <returns>FIDOToken</returns>
         FIDOToken CompleteFIDORegisterUsingPOST(FIDORegisterResponse fIDORegisterResponse);
@@ -31,7 +33,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete registration of a new FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fIDORegisterResponse"></param>
         /// <returns>ApiResponse of FIDOToken</returns>
         ApiResponse<FIDOToken> CompleteFIDORegisterUsingPOSTWithHttpInfo(FIDORegisterResponse fIDORegisterResponse);
@@ -41,7 +43,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to delete a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <returns></returns>
         void DeleteSelfFIDOTokenUsingDELETE(string fidoid);
@@ -52,7 +54,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to delete a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <returns>ApiResponse of Object(void)</returns>
         ApiResponse<object> DeleteSelfFIDOTokenUsingDELETEWithHttpInfo(string fidoid);
@@ -62,7 +64,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Authenticate called with authenticatorType = entrustOfflinePasswordAuthenticator, delegatedOfflineTokenAuthenticator and derivedOfflineTokenAuthenticator.
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="getOfflineTokenAuthenticateParms"></param>
         /// <returns>OfflineTokenAuthenticateResponse</returns>
         OfflineTokenAuthenticateResponse GetOfflineTokenResponsesUsingPOST(GetOfflineTokenAuthenticateParms getOfflineTokenAuthenticateParms);
@@ -73,7 +75,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Authenticate called with authenticatorType = entrustOfflinePasswordAuthenticator, delegatedOfflineTokenAuthenticator and derivedOfflineTokenAuthenticator.
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="getOfflineTokenAuthenticateParms"></param>
         /// <returns>ApiResponse of OfflineTokenAuthenticateResponse</returns>
         ApiResponse<OfflineTokenAuthenticateResponse> GetOfflineTokenResponsesUsingPOSTWithHttpInfo(GetOfflineTokenAuthenticateParms getOfflineTokenAuthenticateParms);
@@ -83,7 +85,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to get a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <returns>FIDOToken</returns>
         FIDOToken GetSelfFIDOTokenUsingGET(string fidoid);
@@ -94,7 +96,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to get a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <returns>ApiResponse of FIDOToken</returns>
         ApiResponse<FIDOToken> GetSelfFIDOTokenUsingGETWithHttpInfo(string fidoid);
@@ -104,7 +106,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="requestBody">Array of json object with return type of array of json objects</param>
         /// <returns>List&lt;UserClientValue&gt;</returns>
         List<UserClientValue> SelfDeleteUserValuesUsingPUT(List<string> requestBody);
@@ -115,7 +117,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="requestBody">Array of json object with return type of array of json objects</param>
         /// <returns>ApiResponse of List&lt;UserClientValue&gt;</returns>
         ApiResponse<List<UserClientValue>> SelfDeleteUserValuesUsingPUTWithHttpInfo(List<string> requestBody);
@@ -125,7 +127,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get client values for the current logged-in user; Most common use of this method will be to test the connection and authentication to the intellitrust deployment-specific endpoint [&lt;host&gt;:&lt;port&gt;/intellitrust-mobile-rest/v1/self/client/value]
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>List&lt;UserClientValue&gt;</returns>
         List<UserClientValue> SelfGetUserValuesUsingGET();
 
@@ -135,7 +137,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get client values for the current logged-in user; Most common use of this method will be to test the connection and authentication to the intellitrust deployment-specific endpoint [&lt;host&gt;:&lt;port&gt;/intellitrust-mobile-rest/v1/self/client/value]
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of List&lt;UserClientValue&gt;</returns>
         ApiResponse<List<UserClientValue>> SelfGetUserValuesUsingGETWithHttpInfo();
         /// <summary>
@@ -144,7 +146,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userClientValue">array of key-value pairs submittend in the body of the request</param>
         /// <returns></returns>
         void SelfSetUserValuesUsingPOST(List<UserClientValue> userClientValue);
@@ -155,7 +157,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userClientValue">array of key-value pairs submittend in the body of the request</param>
         /// <returns>ApiResponse of Object(void)</returns>
         ApiResponse<object> SelfSetUserValuesUsingPOSTWithHttpInfo(List<UserClientValue> userClientValue);
@@ -165,7 +167,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Start a new registration of a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>FIDORegisterChallenge</returns>
         FIDORegisterChallenge StartFIDORegisterUsingGET();
 
@@ -175,7 +177,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Start a new registration of a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <returns>ApiResponse of FIDORegisterChallenge</returns>
         ApiResponse<FIDORegisterChallenge> StartFIDORegisterUsingGETWithHttpInfo();
         /// <summary>
@@ -184,7 +186,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Update a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="fIDOTokenParms"></param>
         /// <returns></returns>
@@ -196,7 +198,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Update a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="fIDOTokenParms"></param>
         /// <returns>ApiResponse of Object(void)</returns>
@@ -216,7 +218,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete registration of a new FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fIDORegisterResponse"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of FIDOToken</returns>
@@ -228,7 +230,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Complete registration of a new FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fIDORegisterResponse"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (FIDOToken)</returns>
@@ -240,7 +242,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to delete a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
@@ -252,7 +254,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to delete a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
@@ -264,7 +266,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Authenticate called with authenticatorType = entrustOfflinePasswordAuthenticator, delegatedOfflineTokenAuthenticator and derivedOfflineTokenAuthenticator.
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="getOfflineTokenAuthenticateParms"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of OfflineTokenAuthenticateResponse</returns>
@@ -276,7 +278,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Authenticate called with authenticatorType = entrustOfflinePasswordAuthenticator, delegatedOfflineTokenAuthenticator and derivedOfflineTokenAuthenticator.
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="getOfflineTokenAuthenticateParms"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (OfflineTokenAuthenticateResponse)</returns>
@@ -288,7 +290,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to get a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of FIDOToken</returns>
@@ -300,7 +302,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Method for an authenticated user to get a FIDO token
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (FIDOToken)</returns>
@@ -312,7 +314,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="requestBody">Array of json object with return type of array of json objects</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of List&lt;UserClientValue&gt;</returns>
@@ -324,7 +326,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="requestBody">Array of json object with return type of array of json objects</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (List&lt;UserClientValue&gt;)</returns>
@@ -336,7 +338,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get client values for the current logged-in user; Most common use of this method will be to test the connection and authentication to the intellitrust deployment-specific endpoint [&lt;host&gt;:&lt;port&gt;/intellitrust-mobile-rest/v1/self/client/value]
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of List&lt;UserClientValue&gt;</returns>
         System.Threading.Tasks.Task<List<UserClientValue>> SelfGetUserValuesUsingGETAsync(System.Threading.CancellationToken cancellationToken = default);
@@ -347,7 +349,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Get client values for the current logged-in user; Most common use of this method will be to test the connection and authentication to the intellitrust deployment-specific endpoint [&lt;host&gt;:&lt;port&gt;/intellitrust-mobile-rest/v1/self/client/value]
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (List&lt;UserClientValue&gt;)</returns>
         System.Threading.Tasks.Task<ApiResponse<List<UserClientValue>>> SelfGetUserValuesUsingGETWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
@@ -358,7 +360,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userClientValue">array of key-value pairs submittend in the body of the request</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of void</returns>
@@ -370,7 +372,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Set client values for the current logged-in user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="userClientValue">array of key-value pairs submittend in the body of the request</param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse</returns>
@@ -382,7 +384,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Start a new registration of a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of FIDORegisterChallenge</returns>
         System.Threading.Tasks.Task<FIDORegisterChallenge> StartFIDORegisterUsingGETAsync(System.Threading.CancellationToken cancellationToken = default);
@@ -393,7 +395,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Start a new registration of a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
         /// <returns>Task of ApiResponse (FIDORegisterChallenge)</returns>
         System.Threading.Tasks.Task<ApiResponse<FIDORegisterChallenge>> StartFIDORegisterUsingGETWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default);
@@ -404,7 +406,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Update a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="fIDOTokenParms"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
@@ -417,7 +419,7 @@ namespace com.landeren.intellitrust.auth.api
         /// <remarks>
         /// Update a FIDO authenticator for the authenticated user
         /// </remarks>
-        /// <exception cref="com.landeren.intellitrust.auth.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
         /// <param name="fidoid"></param>
         /// <param name="fIDOTokenParms"></param>
         /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>

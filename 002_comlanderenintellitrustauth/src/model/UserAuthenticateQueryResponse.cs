@@ -8,6 +8,7 @@ using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System.ComponentModel.DataAnnotations;
+using com.landeren.intellitrust.admin.model;
 
 namespace com.landeren.intellitrust.auth.model
 {

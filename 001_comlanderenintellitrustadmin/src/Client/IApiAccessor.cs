@@ -1,7 +1,7 @@
 using System;
 using System.Security.Cryptography.X509Certificates;
 
-namespace com.landeren.intellitrust.auth.Client
+namespace com.landeren.intellitrust.admin.Client
 {
     /// <summary>
     /// Shared base for the sync and async API interfaces. Configuration and ExceptionFactory have

@@ -4,7 +4,7 @@ using System.Net;
 using System;
 using System.Net.Security;
 
-namespace com.landeren.intellitrust.auth.Client
+namespace com.landeren.intellitrust.admin.Client
 {
     /// <summary>
     /// Represents a readable-only configuration contract.

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 
-namespace com.landeren.intellitrust.auth.Client
+namespace com.landeren.intellitrust.admin.Client
 {
     /// <summary>
     /// API Response

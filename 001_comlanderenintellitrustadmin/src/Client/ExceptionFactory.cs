@@ -1,6 +1,6 @@
 using System;
 
-namespace com.landeren.intellitrust.auth.Client
+namespace com.landeren.intellitrust.admin.Client
 {
     /// <summary>
     /// A delegate to ExceptionFactory method

@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+
+namespace com.landeren.intellitrust.admin.Client
+{
+    /// <summary>
+    /// A dictionary in which one key holds several values, in the order they were added.
+    /// </summary>
+    /// <typeparam name="TKey">Key type</typeparam>
+    /// <typeparam name="TValue">Value type</typeparam>
+    public class Multimap<TKey, TValue> : Dictionary<TKey, IList<TValue>>
+    {
+        /// <summary>
+        /// Adds a value under the key, after the values already there.
+        /// </summary>
+        /// <param name="key">Key</param>
+        /// <param name="value">Value</param>
+        public void Add(TKey key, TValue value)
+        {
+            if (!TryGetValue(key, out var values))
+            {
+                values = new List<TValue>();
+                Add(key, values);
+            }
+            values.Add(value);
+        }
+    }
+}
