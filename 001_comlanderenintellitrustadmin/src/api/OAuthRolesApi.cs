@@ -1,0 +1,435 @@
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using com.landeren.intellitrust.admin.Client;
+using com.landeren.intellitrust.admin.model;
+
+namespace com.landeren.intellitrust.admin.api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IOAuthRolesApi : IOAuthRolesApiSync, IOAuthRolesApiAsync
+    {
+    }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public class OAuthRolesApi : IDisposable, IOAuthRolesApi, IOAuthRolesApiSync, com.landeren.intellitrust.admin.Client.IApiAccessor, IOAuthRolesApiAsync
+    {
+        private com.landeren.intellitrust.admin.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// using the global configuration.
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi() : this((string)null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// using the global configuration and the given base path.
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi(String basePath)
+        {
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(
+                com.landeren.intellitrust.admin.Client.GlobalConfiguration.Instance,
+                new com.landeren.intellitrust.admin.Client.Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new com.landeren.intellitrust.admin.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi(com.landeren.intellitrust.admin.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(
+                com.landeren.intellitrust.admin.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new com.landeren.intellitrust.admin.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// using a HttpClient
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi(HttpClient client, HttpClientHandler handler = null) : this(client, (string)null, handler)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// using a HttpClient and the given base path
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi(HttpClient client, String basePath, HttpClientHandler handler = null)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(
+                com.landeren.intellitrust.admin.Client.GlobalConfiguration.Instance,
+                new com.landeren.intellitrust.admin.Client.Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new com.landeren.intellitrust.admin.Client.ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// using a Configuration and HttpClient
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi(HttpClient client, com.landeren.intellitrust.admin.Client.Configuration configuration, HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new ArgumentNullException("configuration");
+            if (client == null) throw new ArgumentNullException("client");
+
+            this.Configuration = com.landeren.intellitrust.admin.Client.Configuration.MergeConfigurations(
+                com.landeren.intellitrust.admin.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new com.landeren.intellitrust.admin.Client.ApiClient(client, this.Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OAuthRolesApi"/> class
+        /// using the given clients and configuration
+        /// </summary>
+        /// <returns></returns>
+        public OAuthRolesApi(ISynchronousClient client, IAsynchronousClient asyncClient, IReadableConfiguration configuration)
+        {
+            if (client == null) throw new ArgumentNullException("client");
+            if (asyncClient == null) throw new ArgumentNullException("asyncClient");
+            if (configuration == null) throw new ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = com.landeren.intellitrust.admin.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes the ApiClient if this object created it
+        /// </summary>
+        public void Dispose()
+        {
+            ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Gets the API client.
+        /// </summary>
+        /// <value>An instance of the ApiClient</value>
+        public com.landeren.intellitrust.admin.Client.ApiClient ApiClient { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public com.landeren.intellitrust.admin.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// The asynchronous client
+        /// </summary>
+        /// <value>An asynchronous client</value>
+        public com.landeren.intellitrust.admin.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client
+        /// </summary>
+        /// <value>A client</value>
+        public com.landeren.intellitrust.admin.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the IReadableConfiguration</value>
+        public com.landeren.intellitrust.admin.Client.IReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// List All OAuth Roles
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>List&lt;OAuthRole&gt;</returns>
+        public List<OAuthRole> ListOAuthRolesUsingGET()
+        {
+            com.landeren.intellitrust.admin.Client.ApiResponse<List<OAuthRole>> localVarResponse = ListOAuthRolesUsingGETWithHttpInfo();
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// List All OAuth Roles
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <returns>ApiResponse of List&lt;OAuthRole&gt;</returns>
+        public com.landeren.intellitrust.admin.Client.ApiResponse<List<OAuthRole>> ListOAuthRolesUsingGETWithHttpInfo()
+        {
+            com.landeren.intellitrust.admin.Client.RequestOptions localVarRequestOptions = new com.landeren.intellitrust.admin.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarContentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<List<OAuthRole>>("/api/web/v1/oauthroles", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ListOAuthRolesUsingGET", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// List All OAuth Roles
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List&lt;OAuthRole&gt;</returns>
+        public async System.Threading.Tasks.Task<List<OAuthRole>> ListOAuthRolesUsingGETAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            com.landeren.intellitrust.admin.Client.ApiResponse<List<OAuthRole>> localVarResponse = await ListOAuthRolesUsingGETWithHttpInfoAsync(cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// List All OAuth Roles
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List&lt;OAuthRole&gt;)</returns>
+        public async System.Threading.Tasks.Task<com.landeren.intellitrust.admin.Client.ApiResponse<List<OAuthRole>>> ListOAuthRolesUsingGETWithHttpInfoAsync(System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            com.landeren.intellitrust.admin.Client.RequestOptions localVarRequestOptions = new com.landeren.intellitrust.admin.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Content-Type header
+            String localVarContentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<List<OAuthRole>>("/api/web/v1/oauthroles", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ListOAuthRolesUsingGET", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Modify User OAuth Role Associations
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="userid"></param>
+        /// <param name="requestBody"></param>
+        /// <returns></returns>
+        public void ModifyUserOAuthRoleAssociationsUsingPUT(string userid, List<string> requestBody)
+        {
+             ModifyUserOAuthRoleAssociationsUsingPUTWithHttpInfo(userid, requestBody);
+        }
+
+        /// <summary>
+        /// Modify User OAuth Role Associations
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="userid"></param>
+        /// <param name="requestBody"></param>
+        /// <returns>ApiResponse of Object(void)</returns>
+        public com.landeren.intellitrust.admin.Client.ApiResponse<Object> ModifyUserOAuthRoleAssociationsUsingPUTWithHttpInfo(string userid, List<string> requestBody)
+        {
+            // verify the required parameter 'userid' is set
+            if (userid == null)
+                throw new com.landeren.intellitrust.admin.Client.ApiException(400, "Missing required parameter 'userid' when calling OAuthRolesApi->ModifyUserOAuthRoleAssociationsUsingPUT");
+            // verify the required parameter 'requestBody' is set
+            if (requestBody == null)
+                throw new com.landeren.intellitrust.admin.Client.ApiException(400, "Missing required parameter 'requestBody' when calling OAuthRolesApi->ModifyUserOAuthRoleAssociationsUsingPUT");
+
+            com.landeren.intellitrust.admin.Client.RequestOptions localVarRequestOptions = new com.landeren.intellitrust.admin.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            String localVarContentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("userid", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(userid)); // path parameter
+            localVarRequestOptions.Data = requestBody;
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<Object>("/api/web/v1/users/{userid}/oauthroles", localVarRequestOptions, this.Configuration);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ModifyUserOAuthRoleAssociationsUsingPUT", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Modify User OAuth Role Associations
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="userid"></param>
+        /// <param name="requestBody"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of void</returns>
+        public async System.Threading.Tasks.Task ModifyUserOAuthRoleAssociationsUsingPUTAsync(string userid, List<string> requestBody, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+             await ModifyUserOAuthRoleAssociationsUsingPUTWithHttpInfoAsync(userid, requestBody, cancellationToken).ConfigureAwait(false);
+        }
+
+        /// <summary>
+        /// Modify User OAuth Role Associations
+        /// </summary>
+        /// <exception cref="com.landeren.intellitrust.admin.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="userid"></param>
+        /// <param name="requestBody"></param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse</returns>
+        public async System.Threading.Tasks.Task<com.landeren.intellitrust.admin.Client.ApiResponse<Object>> ModifyUserOAuthRoleAssociationsUsingPUTWithHttpInfoAsync(string userid, List<string> requestBody, System.Threading.CancellationToken cancellationToken = default(System.Threading.CancellationToken))
+        {
+            // verify the required parameter 'userid' is set
+            if (userid == null)
+                throw new com.landeren.intellitrust.admin.Client.ApiException(400, "Missing required parameter 'userid' when calling OAuthRolesApi->ModifyUserOAuthRoleAssociationsUsingPUT");
+            // verify the required parameter 'requestBody' is set
+            if (requestBody == null)
+                throw new com.landeren.intellitrust.admin.Client.ApiException(400, "Missing required parameter 'requestBody' when calling OAuthRolesApi->ModifyUserOAuthRoleAssociationsUsingPUT");
+
+            com.landeren.intellitrust.admin.Client.RequestOptions localVarRequestOptions = new com.landeren.intellitrust.admin.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json"
+            };
+
+            // to determine the Content-Type header
+            String localVarContentType = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null)
+                localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            // to determine the Accept header
+            String[] _accepts = new String[] {
+                "application/json"
+            };
+            var localVarAccept = com.landeren.intellitrust.admin.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null)
+                localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            localVarRequestOptions.PathParameters.Add("userid", com.landeren.intellitrust.admin.Client.ClientUtils.ParameterToString(userid)); // path parameter
+            localVarRequestOptions.Data = requestBody;
+
+            // authentication (ApiKeyAuth) required
+            if (!String.IsNullOrEmpty(this.Configuration.GetApiKeyWithPrefix("Authorization")))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", this.Configuration.GetApiKeyWithPrefix("Authorization"));
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Object>("/api/web/v1/users/{userid}/oauthroles", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+            if (ExceptionFactory != null)
+            {
+                Exception exception = ExceptionFactory("ModifyUserOAuthRoleAssociationsUsingPUT", localVarResponse);
+                if (exception != null) throw exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}
