@@ -19,7 +19,6 @@ namespace com.landeren.intellitrust.admin.Client
     {
         private readonly string _baseUrl;
         private readonly HttpClient _httpClient;
-        private readonly HttpClientHandler _httpClientHandler;
         private readonly bool _disposeClient;
 
         /// <summary>
@@ -30,8 +29,7 @@ namespace com.landeren.intellitrust.admin.Client
         public ApiClient(string basePath)
         {
             _baseUrl = basePath;
-            _httpClientHandler = new HttpClientHandler();
-            _httpClient = new HttpClient(_httpClientHandler, true) { Timeout = System.Threading.Timeout.InfiniteTimeSpan };
+            _httpClient = new HttpClient { Timeout = System.Threading.Timeout.InfiniteTimeSpan };
             _disposeClient = true;
         }
 
@@ -41,11 +39,10 @@ namespace com.landeren.intellitrust.admin.Client
         /// </summary>
         /// <param name="client">An instance of HttpClient.</param>
         /// <param name="basePath">The target service's base path in URL format.</param>
-        /// <param name="handler">The HttpClientHandler behind the client, if any.</param>
+        /// <param name="handler">The HttpClientHandler behind the client, if any; the client already uses it.</param>
         public ApiClient(HttpClient client, string basePath, HttpClientHandler handler = null)
         {
             _httpClient = client ?? throw new ArgumentNullException("client");
-            _httpClientHandler = handler;
             _baseUrl = basePath;
         }
 
@@ -136,7 +133,7 @@ namespace com.landeren.intellitrust.admin.Client
                 using (response)
                 {
                     var rawContent = await response.Content.ReadAsStringAsync(cancellationToken).ConfigureAwait(false);
-                    var headers = new Multimap<string, string>();
+                    var headers = new Multimap<string, string>(StringComparer.OrdinalIgnoreCase);
                     foreach (var header in response.Headers.Concat(response.Content.Headers))
                     {
                         foreach (var value in header.Value)

@@ -10,6 +10,22 @@ namespace com.landeren.intellitrust.admin.Client
     public class Multimap<TKey, TValue> : Dictionary<TKey, IList<TValue>>
     {
         /// <summary>
+        /// Initializes a new instance of the <see cref="Multimap{TKey, TValue}" /> class.
+        /// </summary>
+        public Multimap()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="Multimap{TKey, TValue}" /> class that
+        /// compares keys with the comparer, e.g. case-insensitive header names.
+        /// </summary>
+        /// <param name="comparer">Key comparer</param>
+        public Multimap(IEqualityComparer<TKey> comparer) : base(comparer)
+        {
+        }
+
+        /// <summary>
         /// Adds a value under the key, after the values already there.
         /// </summary>
         /// <param name="key">Key</param>

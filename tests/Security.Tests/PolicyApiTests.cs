@@ -1,0 +1,51 @@
+using com.landeren.intellitrust.admin.api;
+using com.landeren.intellitrust.admin.model;
+using Xunit;
+
+namespace Security.Tests
+{
+    [Collection("StandIn")]
+    public class PolicyApiTests
+    {
+        private readonly StandInFixture _fixture;
+
+        public PolicyApiTests(StandInFixture fixture)
+        {
+            _fixture = fixture;
+        }
+
+        [Fact]
+        public void IdentityProvidersApiCreatesReadsAndListsOidcProviders()
+        {
+            var api = new IdentityProvidersApi(_fixture.NewConfiguration());
+            var id = api.CreateOidcIdentityProviderUsingPOST(new OidcIdentityProviderParms { AdditionalProperties = { ["name"] = "corp" } }).AdditionalProperties["id"].ToString();
+
+            Assert.Equal("corp", api.GetOidcIdentityProviderUsingGET(id).AdditionalProperties["name"].ToString());
+            Assert.Contains(api.ListOidcIdentityProvidersUsingGET(), p => p.AdditionalProperties["id"].ToString() == id);
+        }
+
+        [Fact]
+        public void ResourceRulesApiCreatesListsAndRemovesAcrs()
+        {
+            var api = new ResourceRulesApi(_fixture.NewConfiguration());
+            var id = api.CreateAcrUsingPOST(new AcrParms { AdditionalProperties = { ["name"] = "strong" } }).AdditionalProperties["id"].ToString();
+            Assert.Contains(api.GetAcrsUsingGET(), a => a.AdditionalProperties["id"].ToString() == id);
+
+            api.RemoveAcrUsingDELETE(id);
+
+            Assert.Null(_fixture.StandIn.Stored("acrs/" + id));
+        }
+
+        [Fact]
+        public void SettingsApiUpdatesAndReadsTheGeneralSettings()
+        {
+            var api = new SettingsApi(_fixture.NewConfiguration());
+
+            api.UpdateGeneralSettingsUsingPUT(new GeneralSettings(lockoutCount: 4, defaultPassword: true));
+
+            var settings = api.GetGeneralSettingsUsingGET();
+            Assert.Equal(4, settings.LockoutCount);
+            Assert.Equal(true, settings.DefaultPassword);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using com.landeren.intellitrust.admin.Client;
+using ServiceStandIn;
+using Xunit;
+
+namespace Security.Tests
+{
+    public class StandInFixture : IDisposable
+    {
+        public StandInFixture()
+        {
+            StandIn = new StandIn();
+        }
+
+        public StandIn StandIn { get; }
+
+        public string BasePath => StandIn.BasePath;
+
+        public Configuration NewConfiguration()
+        {
+            return new Configuration { BasePath = BasePath, ApiKey = { ["Authorization"] = "test-key" } };
+        }
+
+        public void Dispose()
+        {
+            StandIn.Dispose();
+        }
+    }
+
+    [CollectionDefinition("StandIn")]
+    public class StandInCollection : ICollectionFixture<StandInFixture>
+    {
+    }
+}
