@@ -29,7 +29,7 @@ namespace Security.Tests
             var parms = new AdminApiApplicationParms();
             parms.AdditionalProperties["name"] = "reporting";
 
-            var id = Id(api.CreateAdminApiApplicationUsingPOST(parms).AdditionalProperties);
+            var id = StandInFixture.Id(api.CreateAdminApiApplicationUsingPOST(parms).AdditionalProperties);
 
             Assert.Equal("reporting", (string)_fixture.StandIn.Stored("applications/adminapi/" + id)["name"]);
             Assert.Equal("reporting", api.GetAdminApiApplicationUsingGET(id).AdditionalProperties["name"].ToString());
@@ -55,7 +55,7 @@ namespace Security.Tests
             var grid = api.CreateGridUsingPOST("grid-user", parms);
 
             Assert.Equal("first grid", grid.AdditionalProperties["note"].ToString());
-            Assert.Equal("first grid", (string)_fixture.StandIn.Stored("users/grid-user/grids/" + Id(grid.AdditionalProperties))["note"]);
+            Assert.Equal("first grid", (string)_fixture.StandIn.Stored("users/grid-user/grids/" + StandInFixture.Id(grid.AdditionalProperties))["note"]);
         }
 
         [Fact]
@@ -67,7 +67,7 @@ namespace Security.Tests
 
             var otp = api.CreateOTPUsingPOST(parms);
 
-            Assert.Equal("alice", (string)_fixture.StandIn.Stored("otps/" + Id(otp.AdditionalProperties))["userId"]);
+            Assert.Equal("alice", (string)_fixture.StandIn.Stored("otps/" + StandInFixture.Id(otp.AdditionalProperties))["userId"]);
         }
 
         [Fact]
@@ -77,7 +77,7 @@ namespace Security.Tests
             var parms = new OrganizationParms();
             parms.AdditionalProperties["name"] = "Acme";
 
-            var id = Id(api.CreateOrganizationUsingPOST(parms).AdditionalProperties);
+            var id = StandInFixture.Id(api.CreateOrganizationUsingPOST(parms).AdditionalProperties);
 
             Assert.Equal("Acme", (string)_fixture.StandIn.Stored("organizations/" + id)["name"]);
             Assert.Equal("Acme", api.GetOrganizationUsingGET(id).AdditionalProperties["name"].ToString());
@@ -130,7 +130,7 @@ namespace Security.Tests
 
             var answer = api.UserChallengeUsingPOST("PASSWORD", parms);
 
-            Assert.Equal("alice", (string)_fixture.StandIn.Stored("authentication/users/authenticate/PASSWORD/" + Id(answer.AdditionalProperties))["userId"]);
+            Assert.Equal("alice", (string)_fixture.StandIn.Stored("authentication/users/authenticate/PASSWORD/" + StandInFixture.Id(answer.AdditionalProperties))["userId"]);
         }
 
         [Fact]
@@ -160,11 +160,6 @@ namespace Security.Tests
 
             Assert.Equal(400, error.ErrorCode);
             Assert.Null(_fixture.StandIn.Stored("grids"));
-        }
-
-        private static string Id(IDictionary<string, object> properties)
-        {
-            return properties["id"].ToString();
         }
 
         private static void Seed(ApiClient client, string path, object body)

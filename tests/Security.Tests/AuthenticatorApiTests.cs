@@ -24,7 +24,7 @@ namespace Security.Tests
         public void TokensApiCreatesATokenOfATypeForAUserAndModifiesIt()
         {
             var api = new TokensApi(_fixture.NewConfiguration());
-            var id = api.CreateTokenUsingPOST("token-user", "softToken", new TokenCreateParms { AdditionalProperties = { ["name"] = "phone" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateTokenUsingPOST("token-user", "softToken", new TokenCreateParms { AdditionalProperties = { ["name"] = "phone" } }).AdditionalProperties);
             Assert.Equal("phone", (string)_fixture.StandIn.Stored("users/token-user/tokens/softToken/" + id)["name"]);
 
             api.ModifyTokenUsingPUT(id, new TokenParms { AdditionalProperties = { ["name"] = "tablet" } });
@@ -52,7 +52,7 @@ namespace Security.Tests
 
             var faces = api.GetFacesUsingGET("face-user");
 
-            Assert.Equal(face.AdditionalProperties["id"].ToString(), Assert.Single(faces).AdditionalProperties["id"].ToString());
+            Assert.Equal(StandInFixture.Id(face.AdditionalProperties), StandInFixture.Id(Assert.Single(faces).AdditionalProperties));
         }
 
         [Fact]
@@ -71,7 +71,7 @@ namespace Security.Tests
         public void MachineAuthApiRegistersListsAndDeletesAMachine()
         {
             var api = new MachineAuthApi(_fixture.NewConfiguration());
-            var id = api.CreateMachineAuthenticatorUsingPOST("machine-user", new MachineAuthenticatorRegistration { AdditionalProperties = { ["label"] = "laptop" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateMachineAuthenticatorUsingPOST("machine-user", new MachineAuthenticatorRegistration { AdditionalProperties = { ["label"] = "laptop" } }).AdditionalProperties);
             Assert.Equal("laptop", Assert.Single(api.ListMachineAuthenticatorsUsingGET("machine-user")).AdditionalProperties["label"].ToString());
 
             api.DeleteMachineAuthenticatorUsingDELETE("machine-user", id);

@@ -21,7 +21,7 @@ namespace Security.Tests
         public void SmartCredentialsApiCreatesAndChangesTheStateOfACredential()
         {
             var api = new SmartCredentialsApi(_fixture.NewConfiguration());
-            var id = api.CreateSmartCredentialUsingPOST(new SmartCredentialParms { AdditionalProperties = { ["userId"] = "sc-user" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateSmartCredentialUsingPOST(new SmartCredentialParms { AdditionalProperties = { ["userId"] = "sc-user" } }).AdditionalProperties);
 
             api.ChangeSmartCredentialStateUsingPUT(id, new SmartCredentialChangeStateParms { AdditionalProperties = { ["state"] = "INACTIVE" } });
 
@@ -33,7 +33,7 @@ namespace Security.Tests
         public void TenantsApiCreatesReadsAndPagesTenants()
         {
             var api = new TenantsApi(_fixture.NewConfiguration());
-            var id = api.CreateTenantUsingPOST(new CreateTenantParms { AdditionalProperties = { ["companyName"] = "Acme" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateTenantUsingPOST(new CreateTenantParms { AdditionalProperties = { ["companyName"] = "Acme" } }).AdditionalProperties);
 
             Assert.Equal("Acme", api.GetTenantUsingGET(id).AdditionalProperties["companyName"].ToString());
             var page = api.GetTenantsPageUsingPOST(new SearchParms());
@@ -44,11 +44,11 @@ namespace Security.Tests
         public void WebhooksApiUpdatesAndDeletesAWebhook()
         {
             var api = new WebhooksApi(_fixture.NewConfiguration());
-            var id = api.CreateWebhookUsingPOST(new WebhookParms { AdditionalProperties = { ["url"] = "http://127.0.0.1/a" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateWebhookUsingPOST(new WebhookParms { AdditionalProperties = { ["url"] = "http://127.0.0.1/a" } }).AdditionalProperties);
 
             var updated = api.UpdateWebhookUsingPUT(id, new WebhookParms { AdditionalProperties = { ["url"] = "http://127.0.0.1/b" } });
             Assert.Equal("http://127.0.0.1/b", api.ReadWebhookUsingGET(id).AdditionalProperties["url"].ToString());
-            Assert.Equal(id, updated.AdditionalProperties["id"].ToString());
+            Assert.Equal(id, StandInFixture.Id(updated.AdditionalProperties));
 
             api.DeleteWebhookUsingDELETE(id);
             Assert.Equal(404, Assert.Throws<ApiException>(() => api.ReadWebhookUsingGET(id)).ErrorCode);

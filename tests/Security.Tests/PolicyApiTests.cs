@@ -18,18 +18,18 @@ namespace Security.Tests
         public void IdentityProvidersApiCreatesReadsAndListsOidcProviders()
         {
             var api = new IdentityProvidersApi(_fixture.NewConfiguration());
-            var id = api.CreateOidcIdentityProviderUsingPOST(new OidcIdentityProviderParms { AdditionalProperties = { ["name"] = "corp" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateOidcIdentityProviderUsingPOST(new OidcIdentityProviderParms { AdditionalProperties = { ["name"] = "corp" } }).AdditionalProperties);
 
             Assert.Equal("corp", api.GetOidcIdentityProviderUsingGET(id).AdditionalProperties["name"].ToString());
-            Assert.Contains(api.ListOidcIdentityProvidersUsingGET(), p => p.AdditionalProperties["id"].ToString() == id);
+            Assert.Contains(api.ListOidcIdentityProvidersUsingGET(), p => StandInFixture.Id(p.AdditionalProperties) == id);
         }
 
         [Fact]
         public void ResourceRulesApiCreatesListsAndRemovesAcrs()
         {
             var api = new ResourceRulesApi(_fixture.NewConfiguration());
-            var id = api.CreateAcrUsingPOST(new AcrParms { AdditionalProperties = { ["name"] = "strong" } }).AdditionalProperties["id"].ToString();
-            Assert.Contains(api.GetAcrsUsingGET(), a => a.AdditionalProperties["id"].ToString() == id);
+            var id = StandInFixture.Id(api.CreateAcrUsingPOST(new AcrParms { AdditionalProperties = { ["name"] = "strong" } }).AdditionalProperties);
+            Assert.Contains(api.GetAcrsUsingGET(), a => StandInFixture.Id(a.AdditionalProperties) == id);
 
             api.RemoveAcrUsingDELETE(id);
 

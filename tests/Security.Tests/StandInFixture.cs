@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using com.landeren.intellitrust.admin.Client;
 using ServiceStandIn;
 using Xunit;
@@ -19,6 +20,11 @@ namespace Security.Tests
         public Configuration NewConfiguration()
         {
             return new Configuration { BasePath = BasePath, ApiKey = { ["Authorization"] = "test-key" } };
+        }
+
+        public static string Id(IDictionary<string, object> properties)
+        {
+            return properties["id"].ToString();
         }
 
         public void Dispose()

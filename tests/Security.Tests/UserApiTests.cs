@@ -35,7 +35,7 @@ namespace Security.Tests
         public void GroupsApiUpdateMergesOverTheStoredGroup()
         {
             var api = new GroupsApi(_fixture.NewConfiguration());
-            var id = api.CreateGroupUsingPOST(new GroupParms { AdditionalProperties = { ["name"] = "staff", ["externalId"] = "g1" } }).AdditionalProperties["id"].ToString();
+            var id = StandInFixture.Id(api.CreateGroupUsingPOST(new GroupParms { AdditionalProperties = { ["name"] = "staff", ["externalId"] = "g1" } }).AdditionalProperties);
 
             api.UpdateGroupUsingPUT(id, new GroupParms { AdditionalProperties = { ["name"] = "admins" } });
 
@@ -48,8 +48,8 @@ namespace Security.Tests
         public void UserAttributesApiDeletedAttributeIsGone()
         {
             var api = new UserAttributesApi(_fixture.NewConfiguration());
-            var id = api.CreateUserAttributeUsingPOST(new UserAttributeParms { AdditionalProperties = { ["name"] = "badge" } }).AdditionalProperties["id"].ToString();
-            Assert.Contains(api.ListUserAttributesUsingGET(), a => a.AdditionalProperties["id"].ToString() == id);
+            var id = StandInFixture.Id(api.CreateUserAttributeUsingPOST(new UserAttributeParms { AdditionalProperties = { ["name"] = "badge" } }).AdditionalProperties);
+            Assert.Contains(api.ListUserAttributesUsingGET(), a => StandInFixture.Id(a.AdditionalProperties) == id);
 
             api.DeleteUserAttributeUsingDELETE(id);
 
