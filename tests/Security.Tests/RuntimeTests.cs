@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -151,6 +153,43 @@ namespace Security.Tests
             finally
             {
                 GlobalConfiguration.Instance = global;
+            }
+        }
+
+        [Fact]
+        public async Task ApiObjectSendsItsCallsThroughTheConfiguredProxy()
+        {
+            var proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            try
+            {
+                var seen = Task.Run(async () =>
+                {
+                    using (var connection = await proxy.AcceptTcpClientAsync())
+                    using (var stream = connection.GetStream())
+                    {
+                        var reader = new StreamReader(stream, Encoding.ASCII);
+                        var requestLine = await reader.ReadLineAsync();
+                        while (!string.IsNullOrEmpty(await reader.ReadLineAsync())) { }
+                        var body = "{\"name\":\"proxied\",\"roleType\":\"SITE_ADMINISTRATOR\"}";
+                        var answer = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: application/json\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n" + body);
+                        await stream.WriteAsync(answer, 0, answer.Length);
+                        return requestLine;
+                    }
+                });
+                var configuration = new Configuration
+                {
+                    BasePath = "http://service.invalid",
+                    Proxy = new WebProxy("http://127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port)
+                };
+                configuration.ApiKey["Authorization"] = "k";
+
+                Assert.Equal("proxied", new RolesApi(configuration).GetSiteRoleUsingGET("r1").Name);
+                Assert.Equal("GET http://service.invalid/api/web/v1/roles/r1 HTTP/1.1", await seen);
+            }
+            finally
+            {
+                proxy.Stop();
             }
         }
 

@@ -20,6 +20,8 @@ namespace com.landeren.intellitrust.admin.Client
         private readonly string _baseUrl;
         private readonly HttpClient _httpClient;
         private readonly bool _disposeClient;
+        private readonly HttpClientHandler _handler;
+        private bool _handlerConfigured;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ApiClient" /> class with an HttpClient of
@@ -29,7 +31,8 @@ namespace com.landeren.intellitrust.admin.Client
         public ApiClient(string basePath)
         {
             _baseUrl = basePath;
-            _httpClient = new HttpClient { Timeout = System.Threading.Timeout.InfiniteTimeSpan };
+            _handler = new HttpClientHandler();
+            _httpClient = new HttpClient(_handler) { Timeout = System.Threading.Timeout.InfiniteTimeSpan };
             _disposeClient = true;
         }
 
@@ -44,6 +47,7 @@ namespace com.landeren.intellitrust.admin.Client
         {
             _httpClient = client ?? throw new ArgumentNullException("client");
             _baseUrl = basePath;
+            _handler = handler;
         }
 
         /// <summary>
@@ -64,6 +68,32 @@ namespace com.landeren.intellitrust.admin.Client
         {
             ConstructorHandling = ConstructorHandling.AllowNonPublicDefaultConstructor
         };
+
+        private void ConfigureHandler(IReadableConfiguration configuration)
+        {
+            if (_handler == null)
+                return;
+            lock (_handler)
+            {
+                // A handler can't change after its first request, so the first call's settings stay.
+                if (_handlerConfigured)
+                    return;
+                _handlerConfigured = true;
+                if (configuration == null)
+                    return;
+                if (configuration.Proxy != null)
+                {
+                    _handler.Proxy = configuration.Proxy;
+                    _handler.UseProxy = true;
+                }
+                if (configuration.ClientCertificates != null)
+                    _handler.ClientCertificates.AddRange(configuration.ClientCertificates);
+                if (configuration.RemoteCertificateValidationCallback != null)
+                    _handler.ServerCertificateCustomValidationCallback = (request, certificate, chain, errors) =>
+                        configuration.RemoteCertificateValidationCallback(request, certificate, chain, errors);
+                _handler.UseDefaultCredentials |= configuration.UseDefaultCredentials;
+            }
+        }
 
         private HttpRequestMessage NewRequest(HttpMethod method, string path, RequestOptions options, IReadableConfiguration configuration)
         {
@@ -116,6 +146,7 @@ namespace com.landeren.intellitrust.admin.Client
 
         private async Task<ApiResponse<T>> ExecAsync<T>(HttpMethod method, string path, RequestOptions options, IReadableConfiguration configuration, CancellationToken cancellationToken)
         {
+            ConfigureHandler(configuration);
             using (var request = NewRequest(method, path, options, configuration))
             using (var timeout = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken))
             {
